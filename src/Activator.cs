@@ -77,7 +77,7 @@ namespace MetroMenu
 
 		private void ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			if (MetroMenu.My.MyProject.Forms.TimeDate.Opacity == 100)
+			if (MetroMenu.My.MyProject.Forms.TimeDate.Opacity == 1)
 			{
 				MetroMenu.My.MyProject.Forms.TimeDate.Opacity = 0;
 				MetroMenu.My.MySettingsProperty.Settings.ClockOpacity = 0;
