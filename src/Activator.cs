@@ -32,7 +32,7 @@ namespace MetroMenu
 			this.Height = 40;
 			var x = checked(MetroMenu.My.MyProject.Computer.Screen.WorkingArea.Left + 48 - this.Width);
 			var y = checked(MetroMenu.My.MyProject.Computer.Screen.WorkingArea.Bottom + 40 - this.Height);
-			Location = checked(new Point((int)x, (int)y));
+			Location = new Point(x, y);
 			Timer1.Start();
 		}
 
